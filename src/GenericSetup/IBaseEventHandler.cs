@@ -1,0 +1,7 @@
+namespace GenericSetup.EventHandlers
+{
+    interface IBaseEventHandler
+    {
+        void Handle(string value);
+    }
+}
